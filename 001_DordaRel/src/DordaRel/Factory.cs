@@ -50,11 +50,11 @@ namespace DordaRel
             //创建文档
             iTextSharp.text.Document doc = new iTextSharp.text.Document();
             //创建PDF写入实例
-            PdfWriter.getInstance(doc, new FileStream(path, FileMode.Create));
+            PdfWriter.GetInstance(doc, new FileStream(path, FileMode.Create));
             //打开文档
             doc.Open();
 
-            BaseFont BH = BaseFont.createFont(fontPath, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED);
+            BaseFont BH = BaseFont.CreateFont(fontPath, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED);
             iTextSharp.text.Font f = new iTextSharp.text.Font(BH,size);
             doc.Add(new Paragraph(text, f));
             doc.Close();
