@@ -231,18 +231,7 @@ namespace Note920
       #endregion
       UpdateControlsView();
 
-      #region 初始化背景线程
-      if (Factory.Con.BackMillisecond != 0)
-      {
-        timer1.Interval = Factory.Con.BackMillisecond * 1000;
-        timer1.Enabled = true;
-      }
-      if (Factory.Con.ShowAskTime != 0)
-      {
-        timer2.Interval = Factory.Con.ShowAskTime * 1000;
-        timer2.Enabled = true;
-      }
-      #endregion
+      UpdateBackThread();
 
       #region 加载默认外观文件
 
@@ -252,7 +241,8 @@ namespace Note920
 
       Set_Found_Control(false);
 
-      string StylePath = LDScript.PropertiesPath + Factory.Con.ImageUiStyleName + "\\";
+      //Image.FromFile 由 GDI+ 直接打开文件，路径的分隔符要用系统自己的
+      string StylePath = (LDScript.PropertiesPath + Factory.Con.ImageUiStyleName + "\\").Replace('\\', Path.DirectorySeparatorChar);
       imageList1.Images.Clear();
       imageList1.Images.Add(Image.FromFile(StylePath + "dir1.bmp"));
       imageList1.Images.Add(Image.FromFile(StylePath + "dir2.bmp"));
@@ -316,6 +306,23 @@ namespace Note920
         this.Create(FileType.OtherFiles, args[i]);
       tsmi_Plugin.DropDown.Items.Add(tsmiForOtherMeun);
     }
+
+    #region 初始化背景线程
+    private void UpdateBackThread()
+    {
+      timer1.Enabled = timer2.Enabled = false;
+      if (Factory.Con.BackMillisecond != 0)
+      {
+        timer1.Interval = Factory.Con.BackMillisecond * 1000;
+        timer1.Enabled = true;
+      }
+      if (Factory.Con.ShowAskTime != 0)
+      {
+        timer2.Interval = Factory.Con.ShowAskTime * 1000;
+        timer2.Enabled = true;
+      }
+    }
+    #endregion
 
     private void LoadColectHistoryList(bool isUpdateCollect, bool isUpdatehistory)
     {
@@ -750,6 +757,9 @@ namespace Note920
       fc.ShowDialog();
       splitter1.BackColor = Factory.Con.LdColor;
       UpdateControlsView();
+      pan_Rigth_bom.Visible = Factory.Con.StatusText;
+      pan_Right_top.Visible = Factory.Con.AddressText;
+      UpdateBackThread();
       if (frmConfig.IsNeedUpdatePathList)
       {
         UpdatePathList();
@@ -1235,6 +1245,7 @@ namespace Note920
             saveFileDialog1.FileName = wn.myNot.Title;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
+              new DordaRel.Factory().Creat(file, saveFileDialog1.FileName, wn.myNot.Text, 12);
               MessageBox.Show("导出成功！");
             }
           }

@@ -33,6 +33,23 @@ namespace Notes.Object
             Title = title;
             Path = path;
             MyTab = new TabPage(title);
+            MyTab.ParentChanged += MyTab_ParentChanged;
+        }
+
+        /// <summary>
+        /// Mono 的 TabControl 在选中页的位置插入新页并选中它时，仍显示原来的页：插入后再显示新页
+        /// </summary>
+        private void MyTab_ParentChanged(object sender, System.EventArgs e)
+        {
+            TabControl tc = MyTab.Parent as TabControl;
+            if (tc == null || !tc.IsHandleCreated)
+                return;
+            tc.BeginInvoke((MethodInvoker)delegate
+            {
+                if (tc.SelectedTab == MyTab && !MyTab.Visible)
+                    foreach (Control page in tc.TabPages)
+                        page.Visible = page == MyTab;
+            });
         }
 
         /// <summary>
