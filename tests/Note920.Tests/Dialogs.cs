@@ -25,6 +25,7 @@ namespace Note920.Tests
             timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
+                answered.RemoveAll(f => !f.Visible);
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
                 if (form == null || answers.Count == 0)
                     return;

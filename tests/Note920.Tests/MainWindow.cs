@@ -85,7 +85,7 @@ namespace Note920.Tests
 
         public T Field<T>(string name)
         {
-            return (T)typeof(frmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            return (T)typeof(frmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Form);
         }
 
         /// <summary>Calls one of the window's own methods or event handlers (on the window's thread).</summary>

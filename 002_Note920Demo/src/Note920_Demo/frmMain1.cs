@@ -471,12 +471,12 @@ namespace Note920
           catch (System.Runtime.Serialization.SerializationException ex)
           {
             UpdateRunException("不支持的文件，可能需要旧版（SolvaNo）打开，请联系技术支持人员。\n" + ex.Message, filePath, "发生在打开Note时的异常：");
-            temp = EditIng;
+            temp = null;
           }
           catch (PassWordNot ex)
           {
             UpdateRunException(ex.Message, filePath, "发生在打开Note时的异常：");
-            temp = EditIng;
+            temp = null;
           }
           break;
         case FileType.WholeWeb:
