@@ -33,7 +33,8 @@ namespace Note920.Tests
                 Action<Form> next = answers.Dequeue();
                 if (answers.Count == 0)
                     Clear();
-                next(form);
+                //run after the tick returns, so that a dialog this answer opens gets its own tick
+                form.BeginInvoke((Action)(() => next(form)));
             };
             timer.Start();
         }

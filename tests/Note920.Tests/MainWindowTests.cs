@@ -9,7 +9,13 @@ using Xunit;
 
 namespace Note920.Tests
 {
-    public class MainWindowTests : IClassFixture<MainWindow>
+    [CollectionDefinition("MainWindow")]
+    public class MainWindowCollection : ICollectionFixture<MainWindow>
+    {
+    }
+
+    [Collection("MainWindow")]
+    public class MainWindowTests
     {
         private readonly MainWindow w;
 
@@ -18,7 +24,7 @@ namespace Note920.Tests
             this.w = w;
         }
 
-        private string NoteFile(string name, string title, string text, string password = "")
+        internal static string NoteFile(MainWindow w, string name, string title, string text, string password = "")
         {
             Note note = Factory.GetNewNote(Path.Combine(w.Dir, name), title);
             note.Text = text;
@@ -28,20 +34,29 @@ namespace Note920.Tests
             return note.Path;
         }
 
-        private LDControl Open(string path)
-        {
-            w.Call("Create", FileType.OtherFiles, path);
-            return Factory.EditIng;
-        }
-
         /// <summary>A note to edit: new, and unlocked as a user does with 解锁.</summary>
-        private WholeNote EditableNote(string text)
+        internal static WholeNote EditableNote(MainWindow w, string text)
         {
             w.Click("tsmi_new_Click");
             w.Click("tsb_notepadDeblocking_Click");
             WholeNote wn = (WholeNote)Factory.EditIng;
             wn.myRtb.Text = text;
             return wn;
+        }
+
+        /// <summary>What the file-manager stand-in was asked to show (it runs as a process of its own).</summary>
+        private string ExplorerLog(string expected)
+        {
+            string log = string.Empty;
+            for (int i = 0; i < 100 && !log.Contains(expected); i++, System.Threading.Thread.Sleep(50))
+                log = File.Exists(w.Dir + "/explorer.log") ? File.ReadAllText(w.Dir + "/explorer.log") : string.Empty;
+            return log;
+        }
+
+        private LDControl Open(string path)
+        {
+            w.Call("Create", FileType.OtherFiles, path);
+            return Factory.EditIng;
         }
 
         [Fact]
@@ -67,7 +82,7 @@ namespace Note920.Tests
         [Fact]
         public void OpenTakesANoteAPageAndATextFileOnce()
         {
-            string note = NoteFile("open.qjs", "打开", "open me");
+            string note = NoteFile(w, "open.qjs", "打开", "open me");
             string page = Path.Combine(w.Dir, "page.htm");
             string log = Path.Combine(w.Dir, "a.log");
             File.WriteAllText(page, "<html>page</html>");
@@ -89,7 +104,7 @@ namespace Note920.Tests
         {
             string plain = Path.Combine(w.Dir, "plain.qjs");
             File.WriteAllText(plain, "not a note");
-            string locked = NoteFile("locked.qjs", "加密", "secret", "pw");
+            string locked = NoteFile(w, "locked.qjs", "加密", "secret", "pw");
             int count = Factory.MyNotes.Count;
 
             w.Run(() =>
@@ -110,7 +125,7 @@ namespace Note920.Tests
         [Fact]
         public void SaveWritesNotesAndTextFilesAndANewNoteAsksForItsFile()
         {
-            string file = NoteFile("save.qjs", "保存", "before");
+            string file = NoteFile(w, "save.qjs", "保存", "before");
             string newFile = Path.Combine(w.Dir, "新笔记.qjs");
             string text = Path.Combine(w.Dir, "save.txt");
             File.WriteAllText(text, "old");
@@ -129,7 +144,7 @@ namespace Note920.Tests
                 wd.Text.Text = "new";
                 w.Click("tsmi_save_Click");
 
-                EditableNote("brand new");
+                EditableNote(w, "brand new");
                 Dialogs.ChooseFile(newFile);
                 Dialogs.Click(DialogResult.Yes);
                 w.Click("tsmi_save_Click");
@@ -147,7 +162,7 @@ namespace Note920.Tests
         {
             w.Run(() =>
             {
-                WholeNote wn = EditableNote("changed");
+                WholeNote wn = EditableNote(w, "changed");
                 Dialogs.Click(DialogResult.Cancel);
                 w.Click("tsmi_close_Click");
                 Assert.True(Factory.MyNotes.ContainsValue(wn));
@@ -165,7 +180,7 @@ namespace Note920.Tests
         {
             string text = w.Run(() =>
             {
-                WholeNote wn = EditableNote("abc def");
+                WholeNote wn = EditableNote(w, "abc def");
                 w.Click("tsmi_selectAll_Click");
                 Assert.Equal("abc def", wn.myRtb.SelectedText);
                 w.Click("tsmi_copyText_Click");
@@ -190,7 +205,7 @@ namespace Note920.Tests
 
             WholeNote note = w.Run(() =>
             {
-                WholeNote wn = EditableNote("export me");
+                WholeNote wn = EditableNote(w, "export me");
                 Dialogs.Type("新的标题");
                 w.Call("Edit_Note", 0, "");
                 Dialogs.Type("pw");
@@ -216,7 +231,7 @@ namespace Note920.Tests
         {
             w.Run(() =>
             {
-                WholeNote wn = EditableNote("lock");
+                WholeNote wn = EditableNote(w, "lock");
                 w.Click("tsb_notepadLock_Click");
                 Assert.True(wn.myRtb.ReadOnly);
                 w.Click("tsb_notepadDeblocking_Click");
@@ -229,7 +244,7 @@ namespace Note920.Tests
         {
             w.Run(() =>
             {
-                WholeNote wn = EditableNote("zoom");
+                WholeNote wn = EditableNote(w, "zoom");
                 w.Click("tsb_inZoom_Click");
                 Assert.Equal(2f, wn.myRtb.ZoomFactor);
                 w.Click("tsb_outZoom_Click");
@@ -242,7 +257,7 @@ namespace Note920.Tests
         {
             w.Run(() =>
             {
-                WholeNote wn = EditableNote("hello world");
+                WholeNote wn = EditableNote(w, "hello world");
                 wn.myRtb.Select(5, 0);
                 w.Click("tsb_AddLabel_Click");
                 w.Call("UpdateNoteLabels", wn);
@@ -256,6 +271,117 @@ namespace Note920.Tests
                 w.Call("tv_labels_KeyUp", null, new KeyEventArgs(Keys.Delete));
                 Assert.Empty(labels.Nodes.Cast<TreeNode>());
                 Assert.Equal("hello world", wn.myRtb.Text);
+            });
+        }
+
+        [Fact]
+        public void FavouritesAndHistoryOpenCopyShowDeleteAndCollapse()
+        {
+            string file = NoteFile(w, "fav.qjs", "收藏", "fav");
+            w.Run(() =>
+            {
+                Open(file);
+                w.Click("tsb_ShouCang_Click");
+                Assert.Equal(file, Factory.Con.Collect[0]);
+                w.Field<TabControl>("tabControl1").SelectedIndex = w.Field<TabControl>("tabControl1").TabCount - 1;
+                ListView collect = w.Field<ListView>("lv_CollectList");
+                Assert.Equal(file, collect.Items[0].ToolTipText);
+                Assert.Contains(w.Field<ListView>("lv_HistoryList").Items.Cast<ListViewItem>(), i => i.ToolTipText == file);
+                typeof(frmMain).GetField("isCollect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(w.Form, true);
+                collect.Items[0].Selected = true;
+                w.Click("tsmi_IpOpen_Click");
+                Assert.Equal(file, Factory.EditIng.Path);
+                w.Click("tsmi_IpCopyPath_Click");
+                Assert.Equal(file, Clipboard.GetText());
+                w.Click("tsmi_IpOpenForWin_Click");
+                w.Click("tsmi_IpDel_Click");
+                Assert.DoesNotContain(file, Factory.Con.Collect);
+                SplitContainer panes = w.Field<SplitContainer>("splitContainer1");
+                w.Click("sbtn_Collect_Click");
+                Assert.True(panes.Panel2Collapsed);
+                Assert.False(Factory.Con.IsStartHistory);
+                w.Click("sbtn_Collect_Click");
+                Assert.False(panes.Panel1Collapsed || panes.Panel2Collapsed);
+            });
+            Assert.Contains("/select," + file, ExplorerLog("/select," + file));
+        }
+
+        [Fact]
+        public void TheReferenceTreeAddsFoldersNotesAndFilesAndRemovesThem()
+        {
+            string root = Path.Combine(w.Dir, "ref");
+            Directory.CreateDirectory(root + "/old");
+            File.WriteAllText(root + "/a.txt", "a");
+            TreeView tree = w.Field<TreeView>("tv_FilesList");
+            w.Run(() =>
+            {
+                Factory.Con.Paths.Clear();
+                Factory.Con.Paths.Add(root);
+                w.Call("UpdatePathList");
+                TreeNode node = tree.Nodes[0];
+                Assert.Equal("ref", node.Text);
+                node.Expand();
+                Assert.Equal(new[] { "old", "a" }, node.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                tree.SelectedNode = node;
+                Dialogs.Type("笔记一");
+                w.Click("tsmi_add_NewNote_Click");
+                Assert.Equal("笔记一", Factory.OpenNote(root + "/笔记一.qjs").Title);
+                tree.SelectedNode = node;
+                Dialogs.Type("子目录");
+                w.Click("tsmi_add_newDir_Click");
+                Assert.True(Directory.Exists(root + "/子目录"));
+                tree.SelectedNode = node;
+                w.Click("tsmi_CopyPath_Click");
+                Assert.Equal(root, Clipboard.GetText());
+                w.Click("tsmi_openFilePath_Click");
+                Dialogs.Click(DialogResult.OK);
+                w.Click("属性RToolStripMenuItem_Click");
+
+                tree.SelectedNode = node.Nodes.Cast<TreeNode>().Single(n => n.Text == "old");
+                Dialogs.Click(DialogResult.Yes);
+                w.Click("tsmi_delDir_Click");
+                Assert.False(Directory.Exists(root + "/old"));
+                tree.SelectedNode = node.Nodes.Cast<TreeNode>().Single(n => n.Text == "a");
+                w.Call("tv_FilesList_NodeMouseDoubleClick", null, null);
+                Assert.Equal("a", ((WholeDoc)Factory.EditIng).Text.Text);
+                Dialogs.Click(DialogResult.OK);
+                w.Click("tsmi_delFileForDisk_Click");
+                Assert.True(File.Exists(root + "/a.txt"));
+                w.Click("tsmi_close_Click");
+                tree.SelectedNode = node.Nodes.Cast<TreeNode>().Single(n => n.Text == "a");
+                Dialogs.Click(DialogResult.Yes);
+                w.Click("tsmi_delFileForDisk_Click");
+                Assert.False(File.Exists(root + "/a.txt"));
+
+                tree.SelectedNode = node;
+                w.Click("tsmi_RemoveQuote_Click");
+                Assert.Empty(Factory.Con.Paths);
+                Assert.Empty(tree.Nodes.Cast<TreeNode>());
+            });
+            Assert.Contains(root, ExplorerLog(root));
+        }
+
+        [Fact]
+        public void FindFilesSearchesTheReferencedFoldersWithOrWithoutCase()
+        {
+            string root = Path.Combine(w.Dir, "find");
+            Directory.CreateDirectory(root + "/sub");
+            File.WriteAllText(root + "/Plan.txt", "");
+            File.WriteAllText(root + "/sub/plan-b.txt", "");
+            File.WriteAllText(root + "/other.txt", "");
+            w.Run(() =>
+            {
+                Factory.Con.Paths.Clear();
+                Factory.Con.Paths.Add(root);
+                TreeView found = w.Field<TreeView>("tv_FileFound");
+                w.Field<TextBox>("txtFindFile").Text = "plan";
+                Factory.Con.FindFileDx = true;
+                w.Call("Set_Found_Control", true);
+                Assert.Equal(new[] { "Plan", "plan-b" }, found.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t));
+                Factory.Con.FindFileDx = false;
+                w.Call("Set_Found_Control", true);
+                Assert.Equal(new[] { "plan-b" }, found.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Factory.Con.Paths.Clear();
             });
         }
 
