@@ -127,6 +127,7 @@ namespace Note920.Tests
         {
             string file = NoteFile(w, "save.qjs", "保存", "before");
             string newFile = Path.Combine(w.Dir, "新笔记.qjs");
+            string copy = Path.Combine(w.Dir, "另存.qjs");
             string text = Path.Combine(w.Dir, "save.txt");
             File.WriteAllText(text, "old");
 
@@ -149,12 +150,15 @@ namespace Note920.Tests
                 Dialogs.Click(DialogResult.Yes);
                 w.Click("tsmi_save_Click");
                 Assert.Equal("新笔记", Factory.EditIng.MyTab.Text);
+                Dialogs.ChooseFile(copy);
+                w.Click("tsmi_atSave_Click");
             });
 
             Assert.Equal("after", Factory.OpenNote(file).Text);
             Assert.Equal("new", File.ReadAllText(text));
             Assert.Equal("新笔记", Factory.OpenNote(newFile).Title);
             Assert.Equal("brand new", Factory.OpenNote(newFile).Text);
+            Assert.Equal(copy, Factory.OpenNote(copy).Path);
         }
 
         [Fact]

@@ -1038,7 +1038,8 @@ namespace Note920
 
     private void tsmi_exit_Click(object sender, EventArgs e)
     {
-      Application.Exit();
+      //关闭主窗口即退出；Mono 的 Application.Exit 不触发 FormClosed，配置就不会保存
+      Close();
     }
 
     /// <summary>
