@@ -176,6 +176,9 @@ namespace Note920.Tests
                 w.Click("tsmi_close_Click");
                 Assert.False(Factory.MyNotes.ContainsValue(wn));
                 Assert.True(wn.MyTab.IsDisposed);
+                TabPage shown = w.Field<TabControl>("tabControl1").SelectedTab;
+                Assert.True(shown.Visible);
+                Assert.Same(shown.Tag == null ? null : Factory.MyNotes[(int)shown.Tag], Factory.EditIng);
             });
         }
 

@@ -141,7 +141,17 @@ namespace Notes
             MyNotes.Remove(id);
             TabControl tc = whole.MyTab.Parent as TabControl;
             if (tc != null)
+            {
+                int index = tc.TabPages.IndexOf(whole.MyTab);
+                TabPage next = tc.SelectedTab != whole.MyTab ? tc.SelectedTab : tc.TabPages[index + 1 < tc.TabCount ? index + 1 : index - 1];
                 tc.TabPages.Remove(whole.MyTab);
+                //Mono 删除页后不一定选中、显示应选中的页
+                if (tc.SelectedTab != next || !next.Visible)
+                {
+                    tc.SelectedIndex = -1;
+                    tc.SelectedTab = next;
+                }
+            }
             whole.MyTab.Dispose();
             if (EditIng == whole)
                 EditIng = null;
