@@ -34,10 +34,11 @@ namespace Note920.Tests
             return note.Path;
         }
 
-        /// <summary>A note to edit: new, and unlocked as a user does with 解锁.</summary>
+        /// <summary>A note to edit: new, shown, and unlocked as a user does with 解锁 when it is not.</summary>
         internal static WholeNote EditableNote(MainWindow w, string text)
         {
             w.Click("tsmi_new_Click");
+            Application.DoEvents();
             w.Click("tsb_notepadDeblocking_Click");
             WholeNote wn = (WholeNote)Factory.EditIng;
             wn.myRtb.Text = text;
@@ -72,11 +73,17 @@ namespace Note920.Tests
         [Fact]
         public void NewOpensANoteWithTheDefaultTitleInItsOwnTab()
         {
+            TabControl tabs = w.Field<TabControl>("tabControl1");
+            LDControl first = w.Run(() => { w.Click("tsmi_new_Click"); return Factory.EditIng; });
             LDControl note = w.Run(() => { w.Click("tsmi_new_Click"); return Factory.EditIng; });
 
             Assert.IsType<WholeNote>(note);
             Assert.Equal(Factory.Con.DefaultTitle, note.MyTab.Text);
-            Assert.True(w.Run(() => w.Field<TabControl>("tabControl1").SelectedTab == note.MyTab && note.MyTab.Visible));
+            Assert.Equal(new[] { note.MyTab }, w.Run(() => tabs.TabPages.Cast<TabPage>().Where(p => p.Visible).ToArray()));
+            Assert.Same(note, Factory.EditIng);
+            Assert.False(((WholeNote)note).myRtb.ReadOnly);
+            w.Run(() => tabs.SelectedTab = first.MyTab);
+            Assert.Equal(new[] { first.MyTab }, w.Run(() => tabs.TabPages.Cast<TabPage>().Where(p => p.Visible).ToArray()));
         }
 
         [Fact]

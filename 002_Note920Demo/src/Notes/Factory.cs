@@ -145,8 +145,8 @@ namespace Notes
                 int index = tc.TabPages.IndexOf(whole.MyTab);
                 TabPage next = tc.SelectedTab != whole.MyTab ? tc.SelectedTab : tc.TabPages[index + 1 < tc.TabCount ? index + 1 : index - 1];
                 tc.TabPages.Remove(whole.MyTab);
-                //Mono 删除页后不一定选中、显示应选中的页
-                if (tc.SelectedTab != next || !next.Visible)
+                //Mono 删除选中的页后不一定选中、显示下一页，也不一定触发 SelectedIndexChanged（它会换掉 EditIng）
+                if (EditIng == whole || tc.SelectedTab != next || !next.Visible)
                 {
                     tc.SelectedIndex = -1;
                     tc.SelectedTab = next;

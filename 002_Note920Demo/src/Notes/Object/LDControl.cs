@@ -37,7 +37,8 @@ namespace Notes.Object
         }
 
         /// <summary>
-        /// Mono 的 TabControl 在选中页的位置插入新页并选中它时，仍显示原来的页：插入后再显示新页
+        /// Mono 的 TabControl 在选中页的位置插入新页并选中它时，既不切换页面也不触发 SelectedIndexChanged：
+        /// 插入后只显示新页，再选中它一次
         /// </summary>
         private void MyTab_ParentChanged(object sender, System.EventArgs e)
         {
@@ -47,8 +48,12 @@ namespace Notes.Object
             tc.BeginInvoke((MethodInvoker)delegate
             {
                 if (tc.SelectedTab == MyTab && !MyTab.Visible)
+                {
                     foreach (Control page in tc.TabPages)
                         page.Visible = page == MyTab;
+                    tc.SelectedIndex = -1;
+                    tc.SelectedTab = MyTab;
+                }
             });
         }
 
