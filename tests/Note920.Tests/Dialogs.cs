@@ -62,13 +62,17 @@ namespace Note920.Tests
             Answer(form => form.DialogResult = result);
         }
 
-        /// <summary>Types a path into Mono's open or save dialog and presses its Open or Save button.</summary>
-        public static void ChooseFile(string path)
+        /// <summary>Types a path into Mono's open or save dialog and presses its Open or Save button;
+        /// proposed, if given, first gets the file name the dialog proposed.</summary>
+        public static void ChooseFile(string path, Action<string> proposed = null)
         {
             Answer(form =>
             {
                 List<Control> all = All(form).ToList();
-                all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ComboBox name = all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (proposed != null)
+                    proposed(name.Text);
+                name.Text = path;
                 all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
             });
         }

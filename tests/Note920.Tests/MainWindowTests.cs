@@ -217,6 +217,7 @@ namespace Note920.Tests
             Directory.CreateDirectory(w.Start + "Propertie/ch");
             File.Copy("/usr/share/fonts/truetype/arphic-gkai00mp/gkai00mp.ttf", w.Start + "Propertie/ch/STKAITI.ttf", true);
 
+            var proposed = new List<string>();
             WholeNote note = w.Run(() =>
             {
                 WholeNote wn = EditableNote(w, "export me");
@@ -226,7 +227,7 @@ namespace Note920.Tests
                 w.Call("Edit_Note", 1, "");
                 foreach (string ext in new[] { "txt", "rtf", "doc", "pdf" })
                 {
-                    Dialogs.ChooseFile(dir + "e." + ext);
+                    Dialogs.ChooseFile(dir + "e." + ext, proposed.Add);
                     Dialogs.Click(DialogResult.OK);
                     w.Call("Edit_Note", new[] { "txt", "rtf", "doc", "pdf" }.ToList().IndexOf(ext) + 2, "");
                 }
@@ -235,6 +236,8 @@ namespace Note920.Tests
 
             Assert.Equal("新的标题", note.MyTab.Text);
             Assert.Equal("pw", note.myNot.PassWrod);
+            //every export proposes the note's title as the file name
+            Assert.Equal(new[] { "新的标题", "新的标题", "新的标题", "新的标题" }, proposed);
             Assert.Equal("export me", File.ReadAllText(dir + "e.txt"));
             Assert.StartsWith("{\\rtf1", File.ReadAllText(dir + "e.doc"));
             Assert.StartsWith("%PDF", File.ReadAllText(dir + "e.pdf"));

@@ -1210,7 +1210,7 @@ namespace Note920
         case 2:
           saveFileDialog1.Title = "请选择导出路径：";
           saveFileDialog1.Filter = "纯文本文档(*.txt)|*.txt";
-          saveFileDialog1.FileName = wn.myNot.Text;
+          saveFileDialog1.FileName = wn.myNot.Title;
           if (saveFileDialog1.ShowDialog() == DialogResult.OK)
           {
             wn.myRtb.SaveFile(saveFileDialog1.FileName, RichTextBoxStreamType.PlainText);
