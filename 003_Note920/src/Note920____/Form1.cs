@@ -17,8 +17,18 @@ namespace Note920安装更新
         string oldName = Application.StartupPath + "\\insert";
         public Form1()
         {
-            Control.CheckForIllegalCrossThreadCalls = false;
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// 安装线程经此在界面线程上更新控件
+        /// </summary>
+        private void UI(MethodInvoker update)
+        {
+            if (InvokeRequired)
+                Invoke(update);
+            else
+                update();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -30,6 +40,7 @@ namespace Note920安装更新
             if (rk1 != null)
             {
                 value = rk1.GetValue(@"Path");
+                rk1.Close();
             }
             appPath = string.Empty;
             if (value != null)
@@ -75,8 +86,8 @@ namespace Note920安装更新
 
         private void UpdateA()
         {
-            progressBar1.Value = 0;
-            progressBar1.Maximum = 3;
+            UI(() => progressBar1.Value = 0);
+            UI(() => progressBar1.Maximum = 3);
             Process[] pl = null;
             do
             {
@@ -85,25 +96,25 @@ namespace Note920安装更新
                 {
                     if (MessageBox.Show("请先退出Note920，才能点击[重试]升级。", "警告：", MessageBoxButtons.RetryCancel) == DialogResult.Cancel)
                     {
-                        label1.Text = "请先关闭Note920.";
-                        button1.Enabled = true;
+                        UI(() => label1.Text = "请先关闭Note920.");
+                        UI(() => button1.Enabled = true);
                         return;
                     }
                 }
             } while (pl.Length != 0);
 
-            progressBar1.Value += 1;            
+            UI(() => progressBar1.Value += 1);
 
             string inputF = Application.StartupPath + "\\insert";
             
             if (!System.IO.Directory.Exists(inputF))
             {
-                label1.Text = "安装包不存在！" + inputF;
-                progressBar1.Value = progressBar1.Maximum;
+                UI(() => label1.Text = "安装包不存在！" + inputF);
+                UI(() => progressBar1.Value = progressBar1.Maximum);
                 return;
             }
-            progressBar1.Value += 1;
-            label1.Text = "准备安装数据";
+            UI(() => progressBar1.Value += 1);
+            UI(() => label1.Text = "准备安装数据");
             try
             {
                 MessageBox.Show("a4");
@@ -117,9 +128,10 @@ namespace Note920安装更新
             catch (Exception error)
             {
                 MessageBox.Show(error.Message);
+                return;
             }
-            progressBar1.Value += 1;
-            label1.Text = "安装完毕！";
+            UI(() => progressBar1.Value += 1);
+            UI(() => label1.Text = "安装完毕！");
         }
 
         private void UpdateFile(string insertPath, string appPath)
@@ -148,10 +160,10 @@ namespace Note920安装更新
 
 
             string[] newFiles = System.IO.Directory.GetFiles(insertPath);
-            progressBar1.Maximum += newFiles.Length;
+            UI(() => progressBar1.Maximum += newFiles.Length);
             for (int i = 0; i < newFiles.Length; i++)
             {
-                label1.Text = "正在复制第" + (i + 1).ToString() + "个文件，共" + newFiles.Length.ToString() + " 个文件";
+                UI(() => label1.Text = "正在复制第" + (i + 1).ToString() + "个文件，共" + newFiles.Length.ToString() + " 个文件");
                 c = string.Empty;
                 c = tempA + Path.GetFileName(newFiles[i]);
 
@@ -160,7 +172,7 @@ namespace Note920安装更新
                     System.IO.File.Delete(c);
                 }
                 System.IO.File.Copy(newFiles[i], c);
-                progressBar1.Value += 1;
+                UI(() => progressBar1.Value += 1);
             }
 
             string[] dirs = System.IO.Directory.GetDirectories(insertPath);

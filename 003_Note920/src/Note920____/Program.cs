@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Security.Principal;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 
 namespace Note920安装更新
 {
@@ -32,7 +33,7 @@ namespace Note920安装更新
                 //设置运行文件
                 startInfo.FileName = Application.ExecutablePath;
                 //设置启动参数
-                startInfo.Arguments = string.Join(" ", Args);
+                startInfo.Arguments = string.Join(" ", Args.Select(a => "\"" + Regex.Replace(Regex.Replace(a, @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1") + "\""));
                 //设置启动动作,确保以管理员身份运行
                 startInfo.Verb = "runas";
                 //如果不是管理员，则启动UAC
