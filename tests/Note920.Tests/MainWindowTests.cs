@@ -179,6 +179,11 @@ namespace Note920.Tests
                 Assert.True(Factory.MyNotes.ContainsValue(wn));
                 Dialogs.Click(DialogResult.Cancel);
                 Assert.False((bool)w.Call("CloseAll"));
+                //Yes, then cancelling the save dialog, keeps it too
+                Dialogs.Click(DialogResult.Yes);
+                Dialogs.Answer(form => Dialogs.All(form).OfType<Button>().First(b => b.Text == "Cancel").PerformClick());
+                w.Click("tsmi_close_Click");
+                Assert.True(Factory.MyNotes.ContainsValue(wn));
                 Dialogs.Click(DialogResult.No);
                 w.Click("tsmi_close_Click");
                 Assert.False(Factory.MyNotes.ContainsValue(wn));
@@ -374,6 +379,16 @@ namespace Note920.Tests
                 w.Click("tsmi_RemoveQuote_Click");
                 Assert.Empty(Factory.Con.Paths);
                 Assert.Empty(tree.Nodes.Cast<TreeNode>());
+
+                //refreshing a reference whose folder is gone refreshes the list, which marks it missing
+                Factory.Con.Paths.Add(root + "/子目录");
+                w.Call("UpdatePathList");
+                Directory.Delete(root + "/子目录");
+                tree.SelectedNode = tree.Nodes[0];
+                Dialogs.Click(DialogResult.OK);
+                w.Click("tsmi_result_Click");
+                Assert.Equal(1, tree.Nodes[0].ImageIndex);
+                Factory.Con.Paths.Clear();
             });
             Assert.Contains(root, ExplorerLog(root));
         }
@@ -385,6 +400,7 @@ namespace Note920.Tests
             Directory.CreateDirectory(root + "/sub");
             File.WriteAllText(root + "/Plan.txt", "");
             File.WriteAllText(root + "/sub/plan-b.txt", "");
+            File.WriteAllText(root + "/sub/PLAN-C.txt", "");
             File.WriteAllText(root + "/other.txt", "");
             w.Run(() =>
             {
@@ -394,7 +410,7 @@ namespace Note920.Tests
                 w.Field<TextBox>("txtFindFile").Text = "plan";
                 Factory.Con.FindFileDx = true;
                 w.Call("Set_Found_Control", true);
-                Assert.Equal(new[] { "Plan", "plan-b" }, found.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t));
+                Assert.Equal(new[] { "Plan", "plan-b", "PLAN-C" }, found.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t.ToLower()));
                 Factory.Con.FindFileDx = false;
                 w.Call("Set_Found_Control", true);
                 Assert.Equal(new[] { "plan-b" }, found.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using ClassLibrary3;
 using Notes;
@@ -10,6 +11,19 @@ using Xunit;
 
 namespace Note920.Tests
 {
+    /// <summary>An object of another program: reading it from a file runs its deserialization callback.</summary>
+    [Serializable]
+    public class Foreign
+    {
+        public static bool Made;
+
+        [OnDeserialized]
+        private void Done(StreamingContext context)
+        {
+            Made = true;
+        }
+    }
+
     public class NotesTests
     {
         private readonly string dir = InstallerTests.TempDir();
@@ -50,14 +64,17 @@ namespace Note920.Tests
         [Fact]
         public void ANotesPasswordIsAskedAndAWrongOneRefused()
         {
-            string file = SavedNote("secret", "abc");
+            string file = SavedNote("secret", "sesame920");
 
-            Dialogs.Type("abd");
+            Assert.DoesNotContain("sesame920", File.ReadAllText(file));
+            Dialogs.Type("sesame921");
             Assert.Throws<PassWordNot>(() => Factory.CreateWholeNote(null, file));
-            Dialogs.Type("abc", DialogResult.Cancel);
+            Dialogs.Type("sesame920", DialogResult.Cancel);
             Assert.Throws<PassWordNot>(() => Factory.CreateWholeNote(null, file));
-            Dialogs.Type("abc");
-            Assert.Equal("secret", Factory.CreateWholeNote(null, file).myRtb.Text);
+            Dialogs.Type("sesame920");
+            WholeNote wn = Factory.CreateWholeNote(null, file);
+            Assert.Equal("secret", wn.myRtb.Text);
+            Assert.Equal("sesame920", wn.myNot.PassWrod);
         }
 
         [Fact]
@@ -67,6 +84,30 @@ namespace Note920.Tests
             File.WriteAllText(file, "just text");
 
             Assert.Throws<SerializationException>(() => Factory.CreateWholeNote(null, file));
+
+            //a file holding another program's object: the object is not made
+            using (FileStream fs = new FileStream(file, FileMode.Create))
+                new BinaryFormatter().Serialize(fs, new Foreign());
+            Foreign.Made = false;
+            Assert.Throws<SerializationException>(() => Factory.CreateWholeNote(null, file));
+            Assert.False(Foreign.Made);
+        }
+
+        [Fact]
+        public void ClosingTheOnlyTabLeavesNoTabSelected()
+        {
+            WholeNote wn = Factory.CreateWholeNote(new ContextMenuStrip(), string.Empty);
+            wn.Id = 920;
+            Factory.MyNotes[wn.Id] = wn;
+            TabControl tc = new TabControl();
+            tc.TabPages.Add(wn.MyTab);
+            Factory.EditIng = wn;
+
+            Factory.DropWholeNote(wn.Id);
+
+            Assert.Equal(0, tc.TabCount);
+            Assert.Null(Factory.EditIng);
+            Assert.False(Factory.MyNotes.ContainsKey(920));
         }
 
         [Fact]

@@ -207,6 +207,7 @@ namespace Note920
       {
         MessageBox.Show("not found folder ：\n\r" + LDScript.PropertiesPath, "Error :", MessageBoxButtons.OK, MessageBoxIcon.Error);
         Application.Exit();
+        return;
       }
       LDScript.PluginPath = Application.StartupPath + "\\plugin\\";
       LDScript.FeedbackPath = Application.StartupPath + "\\Feedback\\";
@@ -222,7 +223,7 @@ namespace Note920
         #region 找可用备份路径
       string file = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\SolvaNo_BackFiles";
 
-      if (!Directory.Exists(Factory.Con.BackPath) || file != Factory.Con.BackPath)
+      if (!Directory.Exists(Factory.Con.BackPath))
       {
         Factory.Con.BackPath = file;
         Directory.CreateDirectory(Factory.Con.BackPath);
@@ -579,8 +580,12 @@ namespace Note920
       {
 
         MessageBox.Show("文件夹不存在，请刷新后重试！\n\n\n\n系统将会为您自动刷新，出现此错误的原因可能是有其他程序正在操作此文件夹。", "提示：", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        this.tv_FilesList.SelectedNode = this.tv_FilesList.SelectedNode.Parent;
-        RefreshQuotePath(new DirectoryInfo(this.tv_FilesList.SelectedNode.ToolTipText), this.tv_FilesList.SelectedNode);
+        this.tv_FilesList.SelectedNode = tn.Parent;
+        //顶层的引用不存在时刷新引用列表
+        if (tn.Parent == null)
+          UpdatePathList();
+        else
+          RefreshQuotePath(new DirectoryInfo(tn.Parent.ToolTipText), tn.Parent);
       }
       else
       {
@@ -697,7 +702,7 @@ namespace Note920
       tspb_docProgress.Maximum += paths.Length;
       foreach (var item in paths)
       {
-        UpdateFoundTreeNode(item, tn);
+        UnUpdateFoundTreeNode(item, tn);
       }
     }
 
@@ -902,7 +907,8 @@ namespace Note920
         DialogResult dr = MessageBox.Show(Factory.FileDispose.GetFileName(Factory.MyNotes[id].Path) + " 内容已经被改变，是否需要保存？", "提示：", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
         if (dr == DialogResult.Yes)
         {
-          Save(id);
+          if (!Save(id))
+            return false;
         }
         else
         {
@@ -1259,7 +1265,9 @@ namespace Note920
         case 8: wn.myNot.Title = wn.Title = wn.MyTab.Text = text; break;
         case 9: wn.myNot.PassWrod = text; break;
       }
-      wn.Edit = true;
+      //只有标题和密码改变笔记，导出与取消都不改变
+      if (type == 8 || type == 9)
+        wn.Edit = true;
     }
 
     /// <summary>
@@ -1834,7 +1842,7 @@ namespace Note920
 
     private void tabPage_Paint(object sender, PaintEventArgs e)
     {
-      e.Graphics.DrawRectangle(new Pen(Color.Red), e.ClipRectangle);
+      e.Graphics.DrawRectangle(Pens.Red, e.ClipRectangle);
     }
 
     private void tsmi_fullScreen_Click(object sender, EventArgs e)
@@ -2206,8 +2214,12 @@ namespace Note920
       openFileDialog1.Filter = "图片文件|*.jpg;*.png;*.ico";
       if (openFileDialog1.ShowDialog() == DialogResult.OK)
       {
-        Clipboard.SetDataObject(Image.FromFile(openFileDialog1.FileName), false);
-        (EditIng as WholeNote).myRtb.Paste();
+        //剪贴板留一份自己的副本，图片用完就释放，文件不再被占用
+        using (Image image = Image.FromFile(openFileDialog1.FileName))
+        {
+          Clipboard.SetDataObject(image, true);
+          (EditIng as WholeNote).myRtb.Paste();
+        }
       }
     }
 

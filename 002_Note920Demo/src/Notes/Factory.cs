@@ -61,10 +61,10 @@ namespace Notes
             {
                 note = OpenNote(path);
                 note.Path = path;
-                if (note.PassWrod != null && note.PassWrod.Length != 0)
+                if (note.HasPassWrod)
                 {
                     string text = null;
-                    if (CLiInput.Input.Show(ref text, "请输入密码：", note.Title + " 已加密，请输入密码。", string.Empty, 15) != DialogResult.OK || text != note.PassWrod)
+                    if (CLiInput.Input.Show(ref text, "请输入密码：", note.Title + " 已加密，请输入密码。", string.Empty, 15) != DialogResult.OK || !note.CheckPassWrod(text))
                         throw new PassWordNot("密码错误，无法打开 " + note.Title + "。");
                 }
             }
@@ -95,7 +95,9 @@ namespace Notes
         {
             using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
-                Note note = new BinaryFormatter().Deserialize(fs) as Note;
+                BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new NoteBinder(typeof(Note), typeof(List<string>));
+                Note note = bf.Deserialize(fs) as Note;
                 if (note == null)
                     throw new SerializationException(path);
                 return note;
@@ -143,10 +145,11 @@ namespace Notes
             if (tc != null)
             {
                 int index = tc.TabPages.IndexOf(whole.MyTab);
-                TabPage next = tc.SelectedTab != whole.MyTab ? tc.SelectedTab : tc.TabPages[index + 1 < tc.TabCount ? index + 1 : index - 1];
+                //关闭的是唯一的页时没有下一页
+                TabPage next = tc.SelectedTab != whole.MyTab ? tc.SelectedTab : index + 1 < tc.TabCount ? tc.TabPages[index + 1] : index > 0 ? tc.TabPages[index - 1] : null;
                 tc.TabPages.Remove(whole.MyTab);
                 //Mono 删除选中的页后不一定选中、显示下一页，也不一定触发 SelectedIndexChanged（它会换掉 EditIng）
-                if (EditIng == whole || tc.SelectedTab != next || !next.Visible)
+                if (EditIng == whole || tc.SelectedTab != next || next != null && !next.Visible)
                 {
                     tc.SelectedIndex = -1;
                     tc.SelectedTab = next;

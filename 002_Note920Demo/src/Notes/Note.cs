@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security.Cryptography;
 using CLiDES;
 
 namespace Notes
@@ -35,9 +36,48 @@ namespace Notes
         }
 
         /// <summary>
-        /// 加密
+        /// 加密：文件中只存密码的加盐散列，明文只在设置或核对之后留在内存中
         /// </summary>
-        public string PassWrod { get; set; }
+        public string PassWrod
+        {
+            get
+            {
+                return passWrod ?? string.Empty;
+            }
+            set
+            {
+                passWrod = value;
+                passSalt = new byte[16];
+                using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+                    rng.GetBytes(passSalt);
+                passHash = string.IsNullOrEmpty(value) ? null : Hash(value);
+            }
+        }
+
+        /// <summary>
+        /// 是否设置了密码
+        /// </summary>
+        public bool HasPassWrod
+        {
+            get { return passHash != null; }
+        }
+
+        /// <summary>
+        /// 核对密码，正确时记下它
+        /// </summary>
+        public bool CheckPassWrod(string text)
+        {
+            if (text == null || Hash(text) != passHash)
+                return false;
+            passWrod = text;
+            return true;
+        }
+
+        private string Hash(string text)
+        {
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(text, passSalt, 10000))
+                return Convert.ToBase64String(kdf.GetBytes(32));
+        }
 
         public string Path { get; set; }
 
@@ -52,5 +92,10 @@ namespace Notes
         public DateTime CreateTime { get; set; }
 
         private string rtfText;
+
+        [NonSerialized]
+        private string passWrod;
+        private byte[] passSalt;
+        private string passHash;
     }
 }
