@@ -85,11 +85,12 @@ namespace Note920.Tests
 
             Assert.Throws<SerializationException>(() => Factory.CreateWholeNote(null, file));
 
-            //a file holding another program's object: the object is not made
+            //a file holding another program's object, as a note or as an old note: the object is not made
             using (FileStream fs = new FileStream(file, FileMode.Create))
                 new BinaryFormatter().Serialize(fs, new Foreign());
             Foreign.Made = false;
             Assert.Throws<SerializationException>(() => Factory.CreateWholeNote(null, file));
+            Assert.Throws<SerializationException>(() => new DordaRel.Factory().OldNoteToNewNote(file));
             Assert.False(Foreign.Made);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CLiDES;
 using System.Drawing;
 using Notes;
@@ -40,24 +41,30 @@ namespace DordaRel
         /// </summary>
         private void OpenNote(ref DordaRel.Note note)
         {
-            System.IO.FileStream fs = new System.IO.FileStream(note.Path, System.IO.FileMode.Open);
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter fr = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            note = (DordaRel.Note)fr.Deserialize(fs);
-            fs.Close();
+            using (System.IO.FileStream fs = new System.IO.FileStream(note.Path, System.IO.FileMode.Open))
+            {
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter fr = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                //只创建旧笔记自己的类型
+                fr.Binder = new NoteBinder(typeof(DordaRel.Note), typeof(Lab), typeof(List<Lab>), typeof(List<string>), typeof(List<DateTime>));
+                note = (DordaRel.Note)fr.Deserialize(fs);
+            }
         }
         public void Creat(string fontPath, string path, string text,int size)
         {
             //创建文档
             iTextSharp.text.Document doc = new iTextSharp.text.Document();
-            //创建PDF写入实例
-            PdfWriter.GetInstance(doc, new FileStream(path, FileMode.Create));
-            //打开文档
-            doc.Open();
+            using (FileStream fs = new FileStream(path, FileMode.Create))
+            {
+                //创建PDF写入实例
+                PdfWriter.GetInstance(doc, fs);
+                //打开文档
+                doc.Open();
 
-            BaseFont BH = BaseFont.CreateFont(fontPath, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED);
-            iTextSharp.text.Font f = new iTextSharp.text.Font(BH,size);
-            doc.Add(new Paragraph(text, f));
-            doc.Close();
+                BaseFont BH = BaseFont.CreateFont(fontPath, BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED);
+                iTextSharp.text.Font f = new iTextSharp.text.Font(BH,size);
+                doc.Add(new Paragraph(text, f));
+                doc.Close();
+            }
         }
     }
 }
