@@ -75,6 +75,12 @@ namespace Note920.Tests
             WholeNote wn = Factory.CreateWholeNote(null, file);
             Assert.Equal("secret", wn.myRtb.Text);
             Assert.Equal("sesame920", wn.myNot.PassWrod);
+
+            //a note saved with its password in plain text, as Note920 did before, still asks for it
+            Dialogs.Type("abd");
+            Assert.Throws<PassWordNot>(() => Factory.CreateWholeNote(null, "old-password.qjs"));
+            Dialogs.Type("abc");
+            Assert.Equal("saved by an earlier Note920", Factory.CreateWholeNote(null, "old-password.qjs").myNot.Text);
         }
 
         [Fact]

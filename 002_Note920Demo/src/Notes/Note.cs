@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using CLiDES;
 
@@ -36,23 +37,9 @@ namespace Notes
         }
 
         /// <summary>
-        /// 加密：文件中只存密码的加盐散列，明文只在设置或核对之后留在内存中
+        /// 加密：文件中只存它的加盐散列；读出的笔记在核对密码之前为 null，没有密码时为空
         /// </summary>
-        public string PassWrod
-        {
-            get
-            {
-                return passWrod ?? string.Empty;
-            }
-            set
-            {
-                passWrod = value;
-                passSalt = new byte[16];
-                using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
-                    rng.GetBytes(passSalt);
-                passHash = string.IsNullOrEmpty(value) ? null : Hash(value);
-            }
-        }
+        public string PassWrod { get; set; }
 
         /// <summary>
         /// 是否设置了密码
@@ -69,7 +56,7 @@ namespace Notes
         {
             if (text == null || Hash(text) != passHash)
                 return false;
-            passWrod = text;
+            PassWrod = text;
             return true;
         }
 
@@ -77,6 +64,42 @@ namespace Notes
         {
             using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(text, passSalt, 10000))
                 return Convert.ToBase64String(kdf.GetBytes(32));
+        }
+
+        /// <summary>
+        /// 以新的盐记下密码的散列
+        /// </summary>
+        private void SetHash(string text)
+        {
+            passSalt = new byte[16];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+                rng.GetBytes(passSalt);
+            passHash = text.Length == 0 ? null : Hash(text);
+        }
+
+        [OnSerializing]
+        private void HidePassWrod(StreamingContext context)
+        {
+            //密码未知（未核对）时保留原来的散列
+            if (PassWrod != null)
+                SetHash(PassWrod);
+            shownPassWrod = PassWrod;
+            PassWrod = null;
+        }
+
+        [OnSerialized]
+        private void ShowPassWrod(StreamingContext context)
+        {
+            PassWrod = shownPassWrod;
+        }
+
+        [OnDeserialized]
+        private void ReadPassWrod(StreamingContext context)
+        {
+            //以前的文件中存的是明文密码
+            if (PassWrod != null)
+                SetHash(PassWrod);
+            PassWrod = passHash == null ? string.Empty : null;
         }
 
         public string Path { get; set; }
@@ -94,8 +117,10 @@ namespace Notes
         private string rtfText;
 
         [NonSerialized]
-        private string passWrod;
+        private string shownPassWrod;
+        [OptionalField]
         private byte[] passSalt;
+        [OptionalField]
         private string passHash;
     }
 }
