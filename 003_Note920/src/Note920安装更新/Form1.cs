@@ -164,7 +164,6 @@ namespace Note920安装更新
             for (int i = 0; i < newFiles.Length; i++)
             {
                 UI(() => label1.Text = "正在复制第" + (i + 1).ToString() + "个文件，共" + newFiles.Length.ToString() + " 个文件");
-                c = string.Empty;
                 c = tempA + Path.GetFileName(newFiles[i]);
 
                 if (System.IO.File.Exists(c))
