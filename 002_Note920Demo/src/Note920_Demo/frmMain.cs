@@ -1809,19 +1809,19 @@ namespace Note920
         tv_labels.Nodes.Clear();
         using (RichTextBox box = new RichTextBox())
         {
-          int temp = wn.myNot.RtfText.IndexOf(Note920.Properties.Resources.WholeNoteLabelConTeWholeNoteLabelConText1), temp2 = 0;
+          int temp = wn.myNot.RtfText.IndexOf(Note920.Properties.Resources.WholeNoteLabelConTextInRtf), temp2 = 0;
           int j = 0;
           TreeNode tn = null;
           while (temp != -1)
           {
             j++;
-            temp2 = temp + Note920.Properties.Resources.WholeNoteLabelConTeWholeNoteLabelConText1.Length;
+            temp2 = temp + Note920.Properties.Resources.WholeNoteLabelConTextInRtf.Length;
             tn = new TreeNode();
             box.Rtf = wn.myRtb.Rtf.Substring(0, temp);
             tn.Text = j + ":" + (box.Text.Length <= 25 ? box.Text : box.Text.Substring(box.Text.Length - 25, 25));
             tn.ToolTipText = temp.ToString();
             tv_labels.Nodes.Add(tn);
-            temp = wn.myNot.RtfText.IndexOf(Note920.Properties.Resources.WholeNoteLabelConTeWholeNoteLabelConText1, temp2);
+            temp = wn.myNot.RtfText.IndexOf(Note920.Properties.Resources.WholeNoteLabelConTextInRtf, temp2);
           }
         }
 

@@ -30,9 +30,9 @@ namespace Note920.Properties
         /// <summary>
         ///   标签在编辑器 RTF 中的样子。
         /// </summary>
-        internal static string WholeNoteLabelConTeWholeNoteLabelConText1
+        internal static string WholeNoteLabelConTextInRtf
         {
-            get { return ResourceManager.GetString("WholeNoteLabelConTeWholeNoteLabelConText1"); }
+            get { return ResourceManager.GetString("WholeNoteLabelConTextInRtf"); }
         }
     }
 }
