@@ -117,7 +117,7 @@ namespace Note920.Tests
                     Press(form, "btn_Delete");
                     form.Close();
                 });
-                w.Click("tsmi_1_Click");
+                w.Click("tsmi_fontManager_Click");
                 Assert.DoesNotContain(first, Factory.Con.Fonts);
                 Factory.Con.Fonts.Insert(0, first);
             });

@@ -8,7 +8,7 @@ namespace Note920
         /// <summary>
         /// 启动的时间，用于计算启动时长
         /// </summary>
-        public static DateTime d;
+        public static DateTime StartTime;
 
         /// <summary>
         /// 应用程序的主入口点。
@@ -16,7 +16,7 @@ namespace Note920
         [STAThread]
         static void Main(string[] args)
         {
-            d = DateTime.Now;
+            StartTime = DateTime.Now;
             Application.EnableVisualStyles();
             Application.Run(new frmMain(args));
         }

@@ -18,7 +18,7 @@ namespace Note920
   {
     #region 成员变量
     private const string WholeCountText = "共打开 ? 个文档";
-    private int In =0;
+    private int inspirationalIndex =0;
     private string[] args;
     ProjectInit mainInit;
     FoundFiles foundFiles;
@@ -300,7 +300,7 @@ namespace Note920
       DateTime newTime = DateTime.Now;
 
       tsmi_inspirational.Text = "此次启动用时：";
-      TimeSpan dif = newTime - Program.d;
+      TimeSpan dif = newTime - Program.StartTime;
       tsmi_inspirational.Text += dif.Minutes + "m " + dif.Seconds + "s " + dif.Milliseconds + "ss ";
       #endregion
       for (int i = 0; i<args.Length;i++ )
@@ -672,7 +672,7 @@ namespace Note920
             TreeNode tn = new TreeNode();
             tn.Text = Factory.FileDispose.GetDirMainName(item);
             if (Factory.Con.FindFileDx)
-              UnUpdateFoundTreeNode(item, tn);
+              UpdateFoundTreeNodeIgnoreCase(item, tn);
             else
               UpdateFoundTreeNode(item, tn);
 
@@ -681,7 +681,7 @@ namespace Note920
           }
         }
       }}
-    private void UnUpdateFoundTreeNode(string dirPath, TreeNode tn)
+    private void UpdateFoundTreeNodeIgnoreCase(string dirPath, TreeNode tn)
     {
       string[] files = Directory.GetFiles(dirPath);
       tspb_docProgress.Maximum += files.Length;
@@ -702,7 +702,7 @@ namespace Note920
       tspb_docProgress.Maximum += paths.Length;
       foreach (var item in paths)
       {
-        UnUpdateFoundTreeNode(item, tn);
+        UpdateFoundTreeNodeIgnoreCase(item, tn);
       }
     }
 
@@ -1568,7 +1568,7 @@ namespace Note920
       }
       ToolStripMenuItem tsmi_fontManager = new ToolStripMenuItem();
       tsmi_fontManager.Text = "样式管理";
-      tsmi_fontManager.Click += new EventHandler(tsmi_1_Click);
+      tsmi_fontManager.Click += new EventHandler(tsmi_fontManager_Click);
       tsmi_font.DropDownItems.Add(toolStripMenuItem1);
       tsmi_font.DropDownItems.Add(tsmi_fontManager);
     }
@@ -1576,7 +1576,7 @@ namespace Note920
     /// <summary>
     /// 菜单 字体 点击
     /// </summary>
-    private void tsmi_1_Click(object sender, EventArgs e)
+    private void tsmi_fontManager_Click(object sender, EventArgs e)
     {
       frmFont fmFont = new frmFont(Factory.Con.Fonts);
       fmFont.Icon = LDScript.WindowIcon;
@@ -1726,13 +1726,13 @@ namespace Note920
 
     private void timer2_Tick(object sender, EventArgs e)
     {
-      if (In < 0 || In >= Factory.Con.Inspirational.Count)
+      if (inspirationalIndex < 0 || inspirationalIndex >= Factory.Con.Inspirational.Count)
       {
-        In = 0;
+        inspirationalIndex = 0;
         return;
       }
-      tsmi_inspirational.Text = Factory.Con.Inspirational[In];
-      In++;
+      tsmi_inspirational.Text = Factory.Con.Inspirational[inspirationalIndex];
+      inspirationalIndex++;
     }
     /// <summary>
     /// About 控件  以及 软件信息
