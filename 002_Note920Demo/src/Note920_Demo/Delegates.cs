@@ -17,11 +17,4 @@ namespace Note920
     /// 载入引用目录
     /// </summary>
     public delegate void LoadFiles(List<string> list, TreeView tv);
-
-    /// <summary>
-    /// 提取外部工具的图标
-    /// </summary>
-    public class ExtractIcon
-    {
-    }
 }

@@ -168,7 +168,6 @@ namespace Note920
     private void UpdateToolList()
     {
       string[] files = Directory.GetFiles(LDScript.PluginPath, "*.exe");
-      ExtractIcon eicon = new ExtractIcon();
       foreach (var file in files)
       {
         var item = tsmiForOtherMeun.DropDown.Items.Add(Factory.FileDispose.GetFileMainName(file));
@@ -404,20 +403,17 @@ namespace Note920
 
     private WholeWeb CreateWholeWeb(string filePath)
     {
-      WholeWeb ww = Factory.CreateWholeWeb(filePath);
-      return ww;
+      return Factory.CreateWholeWeb(filePath);
     }
 
     private WholeDoc CreateWholeDoc(string filePath)
     {
-      WholeDoc wd = Factory.CreateWholeDoc(filePath);
-      return wd;
+      return Factory.CreateWholeDoc(filePath);
     }
 
     private WholeNote CreateWholeNote(string filePath, ContextMenuStrip cms)
     {
-      WholeNote wn = Factory.CreateWholeNote(cms, filePath);
-      return wn;
+      return Factory.CreateWholeNote(cms, filePath);
     }
 
     /// <summary>
@@ -852,8 +848,7 @@ namespace Note920
             else
               saveFileDialog1.InitialDirectory = Factory.FileDispose.GetFileDirPath(tv_FilesList.SelectedNode.ToolTipText);
           }
-          DialogResult dr = saveFileDialog1.ShowDialog();
-          if (dr == DialogResult.OK)
+          if (saveFileDialog1.ShowDialog() == DialogResult.OK)
           {
             wn.myNot.Path = wn.Path = saveFileDialog1.FileName;
           }
@@ -2237,8 +2232,7 @@ namespace Note920
           else
             saveFileDialog1.InitialDirectory = Factory.FileDispose.GetFileDirPath(tv_FilesList.SelectedNode.ToolTipText);
         }
-        DialogResult dr = saveFileDialog1.ShowDialog();
-        if (dr == DialogResult.OK)
+        if (saveFileDialog1.ShowDialog() == DialogResult.OK)
         {
           wn.Path = saveFileDialog1.FileName;
           wn.myNot.Path = wn.Path;
