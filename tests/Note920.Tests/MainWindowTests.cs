@@ -297,6 +297,28 @@ namespace Note920.Tests
         }
 
         [Fact]
+        public void LabelsInMidTextAreListedWhenTheNoteIsOpenedAgain()
+        {
+            string file = Path.Combine(w.Dir, "lab.qjs");
+            w.Run(() =>
+            {
+                WholeNote wn = EditableNote(w, "alpha line\nbeta line");
+                wn.myRtb.Select(11, 0);
+                w.Click("tsb_AddLabel_Click");
+                wn.myRtb.Select(wn.myRtb.TextLength, 0);
+                w.Click("tsb_AddLabel_Click");
+                Factory.SaveNote(wn, file);
+                Dialogs.Click(DialogResult.OK);//the error box, should the note fail to open
+                LDControl opened = Open(file);
+                Assert.Equal(1, Dialogs.Pending);
+                Dialogs.Clear();
+                w.Call("UpdateNoteLabels", (WholeNote)opened);
+                TreeView labels = w.Field<TreeView>("tv_labels");
+                Assert.Equal(new[] { "1:alpha line\n", "2:alpha line\n§beta line" }, labels.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            });
+        }
+
+        [Fact]
         public void FavouritesAndHistoryOpenCopyShowDeleteAndCollapse()
         {
             string file = NoteFile(w, "fav.qjs", "收藏", "fav");

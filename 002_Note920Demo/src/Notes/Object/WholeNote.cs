@@ -28,6 +28,7 @@ namespace Notes.Object
                     myRtb.Select(myRtb.TextLength - 1, 1);
                     myRtb.SelectedText = string.Empty;
                 }
+                TakeNote();
             }
             MyTab.Controls.Add(myRtb);
             myRtb.TextChanged += delegate { TakeNote(); Edit = true; };
